@@ -13,7 +13,7 @@ namespace SimpleButton
     {
         public UnityImage.UnityImage Background;
 
-        public UICommon._3dpControl.ControlTransition.ControlSelectable ControlSelectable { get; set; }
+        public ControlSelectable ControlSelectable { get; set; }
 
         [JsonIgnore]
         public UnityEvent OnClick { get; set; } = new UnityEvent();
@@ -33,7 +33,7 @@ namespace SimpleButton
             });
             // Built after _button is found; the skin suite reads this property when skins are
             // applied.
-            ControlSelectable = new UICommon._3dpControl.ControlTransition.ControlSelectable(_button);
+            ControlSelectable = new ControlSelectable(_button);
         }
     }
 }
