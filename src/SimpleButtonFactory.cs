@@ -11,9 +11,7 @@ namespace SimpleButton
     {
         public IControl Create()
         {
-            var creator = new SimpleButtonCreator();
-            var controlTemplate = creator.Create();
-            return Mount(controlTemplate);
+            return Mount(new SimpleButtonCreator().Create());
         }
 
         public IControl Mount(UnityEngine.GameObject controlTemplate)
@@ -21,10 +19,9 @@ namespace SimpleButton
             // The button component is added before the image is mounted, so both live on the same
             // template object.
             var simpleButton = controlTemplate.AddComponentAndInitialize<SimpleButton>();
-            var image = MountImage(controlTemplate);
             // The cast assumes the factory keyed "UnityImage" returns a UnityImage; any other
             // control type throws InvalidCastException.
-            simpleButton.Background = (UnityImage.UnityImage)image;
+            simpleButton.Background = (UnityImage.UnityImage)MountImage(controlTemplate);
             return simpleButton;
         }
 
