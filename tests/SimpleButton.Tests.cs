@@ -8,9 +8,9 @@ using UICommon._3dpControl;
 using UnityEngine.Events;
 using Xunit;
 
-public class JobTests
+public class SimpleButtonTests
 {
-    static JobTests() { DependencyInjection.Register(typeof(SimpleButton.SimpleButton).Assembly); }
+    static SimpleButtonTests() { DependencyInjection.Register(typeof(SimpleButton.SimpleButton).Assembly); }
 
     static SimpleButton.SimpleButton Create()
     {
